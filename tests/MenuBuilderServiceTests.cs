@@ -73,6 +73,10 @@ public class MenuBuilderServiceTests : IDisposable
         var lookupPage = client.LookupGetPage(request).Data;
         Assert.Equal(new[] { new CommonLookupResDto { Id = third.Id, Name = "c" } }, lookupPage.Items);
         Assert.Equal(pageInfo, lookupPage.PageInfo);
+
+        var pastTheEnd = new CommonGetPageReqDto { PageNumber = 4, PageSize = 1_000_000_000 };
+        Assert.Empty(client.GetPage(pastTheEnd).Data.Items);
+        Assert.Empty(client.LookupGetPage(pastTheEnd).Data.Items);
     }
 
     [Fact]

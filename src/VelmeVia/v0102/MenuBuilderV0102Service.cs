@@ -110,7 +110,7 @@ namespace App.Grpc.Protobuf.VelmeVia.v0102 {
       var totalCount = 0;
       var items = Select(all => {
         totalCount = all.Count;
-        return all.Skip((request.PageNumber - 1) * request.PageSize).Take(request.PageSize);
+        return all.Skip((int)Math.Min((request.PageNumber - 1L) * request.PageSize, int.MaxValue)).Take(request.PageSize);
       });
       pageInfo = new CommonPageInfoResDto { PageNumber = request.PageNumber, PageSize = request.PageSize, TotalCount = totalCount };
       return items;
