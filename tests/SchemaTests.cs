@@ -8,7 +8,7 @@ namespace Backend.Tests;
 public class SchemaTests
 {
     [Fact]
-    public void FirstCommitDescriptorsLoadAndTheirServicesResolve()
+    public void DescriptorsLoadAndTheirServicesResolve()
     {
         Assert.Equal(8, MenuitemDtoReflection.Descriptor.MessageTypes.Count);
         var menuBuilder = MenuBuilderV0102.Descriptor;
