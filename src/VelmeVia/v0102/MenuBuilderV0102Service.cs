@@ -20,15 +20,15 @@ namespace App.Grpc.Protobuf.VelmeVia.v0102 {
     public override Task<MenuBuilderResDtoMessageV0102> GetById(CommonActionByIdReqDto request, ServerCallContext context) {
       var builder = Select(all => all.Where(b => b.Id == request.Id)).FirstOrDefault();
       return Task.FromResult(builder == null
-          ? new MenuBuilderResDtoMessageV0102 { Status = 404, Title = NotFoundTitle }
-          : new MenuBuilderResDtoMessageV0102 { Status = 200, Data = builder });
+          ? new MenuBuilderResDtoMessageV0102 { Status = StatusCodes.Status404NotFound, Title = NotFoundTitle }
+          : new MenuBuilderResDtoMessageV0102 { Status = StatusCodes.Status200OK, Data = builder });
     }
 
     public override Task<CommonLookupResDtoMessage> LookupGetById(CommonActionByIdReqDto request, ServerCallContext context) {
       var builder = Select(all => all.Where(b => b.Id == request.Id)).FirstOrDefault();
       return Task.FromResult(builder == null
-          ? new CommonLookupResDtoMessage { Status = 404, Title = NotFoundTitle }
-          : new CommonLookupResDtoMessage { Status = 200, Data = Lookup(builder) });
+          ? new CommonLookupResDtoMessage { Status = StatusCodes.Status404NotFound, Title = NotFoundTitle }
+          : new CommonLookupResDtoMessage { Status = StatusCodes.Status200OK, Data = Lookup(builder) });
     }
 
     public override Task<MenuBuilderListResDtoMessageV0102> GetAllByIds(CommonActionByIdsReqDto request, ServerCallContext context) {
@@ -50,7 +50,7 @@ namespace App.Grpc.Protobuf.VelmeVia.v0102 {
     public override Task<MenuBuilderPageResDtoMessageV0102> GetPage(CommonGetPageReqDto request, ServerCallContext context) {
       var items = Page(request, out var pageInfo);
       return Task.FromResult(new MenuBuilderPageResDtoMessageV0102 {
-        Status = 200,
+        Status = StatusCodes.Status200OK,
         Data = new MenuBuilderPageResDto { Items = { items }, PageInfo = pageInfo }
       });
     }
@@ -58,7 +58,7 @@ namespace App.Grpc.Protobuf.VelmeVia.v0102 {
     public override Task<CommonLookupPageResDtoMessage> LookupGetPage(CommonGetPageReqDto request, ServerCallContext context) {
       var items = Page(request, out var pageInfo);
       return Task.FromResult(new CommonLookupPageResDtoMessage {
-        Status = 200,
+        Status = StatusCodes.Status200OK,
         Data = new CommonLookupPageResDto { Items = { items.Select(Lookup) }, PageInfo = pageInfo }
       });
     }
@@ -70,7 +70,7 @@ namespace App.Grpc.Protobuf.VelmeVia.v0102 {
       var builder = new MenuBuilderResV0102 { Id = Guid.NewGuid().ToString(), Name = request.Name, ModuleId = request.ModuleId };
       lock (builders) {
         builders.Add(builder);
-        return Task.FromResult(new MenuBuilderResDtoMessageV0102 { Status = 200, Data = builder.Clone() });
+        return Task.FromResult(new MenuBuilderResDtoMessageV0102 { Status = StatusCodes.Status200OK, Data = builder.Clone() });
       }
     }
 
@@ -81,11 +81,11 @@ namespace App.Grpc.Protobuf.VelmeVia.v0102 {
       lock (builders) {
         var builder = builders.Find(b => b.Id == request.Id);
         if (builder == null) {
-          return Task.FromResult(new MenuBuilderResDtoMessageV0102 { Status = 404, Title = NotFoundTitle });
+          return Task.FromResult(new MenuBuilderResDtoMessageV0102 { Status = StatusCodes.Status404NotFound, Title = NotFoundTitle });
         }
         builder.Name = request.Name;
         builder.ModuleId = request.ModuleId;
-        return Task.FromResult(new MenuBuilderResDtoMessageV0102 { Status = 200, Data = builder.Clone() });
+        return Task.FromResult(new MenuBuilderResDtoMessageV0102 { Status = StatusCodes.Status200OK, Data = builder.Clone() });
       }
     }
 
@@ -95,8 +95,8 @@ namespace App.Grpc.Protobuf.VelmeVia.v0102 {
         removed = builders.RemoveAll(b => b.Id == request.Id);
       }
       return Task.FromResult(removed == 0
-          ? new CommondEmptyResDtoMessage { Status = 404, Title = NotFoundTitle }
-          : new CommondEmptyResDtoMessage { Status = 200 });
+          ? new CommondEmptyResDtoMessage { Status = StatusCodes.Status404NotFound, Title = NotFoundTitle }
+          : new CommondEmptyResDtoMessage { Status = StatusCodes.Status200OK });
     }
 
     private List<MenuBuilderResV0102> Select(Func<List<MenuBuilderResV0102>, IEnumerable<MenuBuilderResV0102>> pick) {
@@ -117,7 +117,7 @@ namespace App.Grpc.Protobuf.VelmeVia.v0102 {
     }
 
     private static MenuBuilderResDtoMessageV0102 NameMissing() {
-      return new MenuBuilderResDtoMessageV0102 { Status = 400, Title = "Validation failed", Errors = { { "name", "Name is required" } } };
+      return new MenuBuilderResDtoMessageV0102 { Status = StatusCodes.Status400BadRequest, Title = "Validation failed", Errors = { { "name", "Name is required" } } };
     }
 
     private static CommonLookupResDto Lookup(MenuBuilderResV0102 builder) {
@@ -125,11 +125,11 @@ namespace App.Grpc.Protobuf.VelmeVia.v0102 {
     }
 
     private static MenuBuilderListResDtoMessageV0102 List(IEnumerable<MenuBuilderResV0102> items) {
-      return new MenuBuilderListResDtoMessageV0102 { Status = 200, Data = new MenuBuilderListResDto { Items = { items } } };
+      return new MenuBuilderListResDtoMessageV0102 { Status = StatusCodes.Status200OK, Data = new MenuBuilderListResDto { Items = { items } } };
     }
 
     private static CommonLookupListResDtoMessage LookupList(IEnumerable<MenuBuilderResV0102> items) {
-      return new CommonLookupListResDtoMessage { Status = 200, Data = new CommonLookupListResDto { Items = { items.Select(Lookup) } } };
+      return new CommonLookupListResDtoMessage { Status = StatusCodes.Status200OK, Data = new CommonLookupListResDto { Items = { items.Select(Lookup) } } };
     }
   }
 }
